@@ -70,9 +70,9 @@ namespace IlboHost
 
         private static object Argument(ParameterInfo parameter, string[] args, XmlDocument doc)
         {
-            Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
             if (parameter.IsOut)
                 return null;
+            Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
             if (parameter.Name == "sControlID")
                 return args[1];
             if (parameter.Name == "sEventName")
