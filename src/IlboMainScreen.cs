@@ -265,15 +265,14 @@ namespace Ilbo.Screens
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name, not null. This differs from the
-        /// GetContextValue stage hooks, which return null. Callers must not treat a non-null result
-        /// here as a stored value.
+        /// Returns null for every context name, as the GetContextValue stage hooks do: no context
+        /// value is ever stored.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {

@@ -212,10 +212,8 @@ namespace Ilbo.Screens
 		{
 			try
 			{
-				// This returns a boxed true for every context name, while the GetContextValue_*
-				// hooks return null. Callers that test the result for null or for a bool see
-				// different answers depending on which entry point they use.
-				object obj = true;
+				// No context value is stored, so this returns null, as the GetContextValue_* hooks do.
+				object obj = null;
 				return obj;
 			}
 			catch (Exception exx)

@@ -284,9 +284,8 @@ namespace Ilbo.Screens
         {
             try
             {
-                // Returns a boxed true for every context name. The GetContextValue_* hooks, by
-                // contrast, return null.
-                return true;
+                // Returns null for every context name, as the GetContextValue_* hooks do.
+                return null;
             }
             catch (Exception e)
             {
@@ -1094,7 +1093,7 @@ namespace Ilbo.Screens
         }
 
         /// <summary>
-        /// Returns null for every name, unlike the ILBO GetContextValue, which returns true.
+        /// Returns null for every name, as the ILBO GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

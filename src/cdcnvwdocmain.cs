@@ -197,8 +197,8 @@ namespace Ilbo.Screens
 		{
 			try
 			{
-				// The returned value is the boxed bool true, whatever sContextName is.
-				return true;
+				// SetContextValue stores nothing, so no context has been set.
+				return null;
 			}
 			catch (Exception ex)
 			{

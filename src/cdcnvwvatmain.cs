@@ -230,15 +230,15 @@ namespace Ilbo.Screens
             }
         }
         /// <summary>
-        /// Returns the boxed value true whatever name is asked for, while the
-        /// GetContextValue_Start, _End and _ErrHdlr hooks return null.
+        /// Returns null whatever name is asked for, as the
+        /// GetContextValue_Start, _End and _ErrHdlr hooks do.
         /// </summary>
         public Object GetContextValue(String sContextName)
         {
             try
             {
-                // Every context name gets the same value, true, in this form.
-                return true;
+                // No context value is stored, so every context name gets null.
+                return null;
             }
             catch (Exception ex)
             {

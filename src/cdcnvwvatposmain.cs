@@ -99,12 +99,12 @@ namespace Ilbo.Screens
         }
 
         /// <summary>
-        /// Returns the boxed bool true, not null as the GetContextValue_Start/_End/_ErrHdlr hooks
+        /// Returns null, as the GetContextValue_Start/_End/_ErrHdlr hooks
         /// do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
-            try { bool GetContextValue = true; return GetContextValue; }
+            try { object GetContextValue = null; return GetContextValue; }
             catch (Exception e_GetContextValue) { FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue.Message); throw new Exception(e_GetContextValue.Message, e_GetContextValue); }
         }
 

@@ -338,9 +338,9 @@ using System.Threading.Tasks;
                 {
                 	try 
                     {
-                        // Returns the boxed value true for every context name, whereas the
-                        // GetContextValue stage hooks below return null.
-                        return true;
+                        // Returns null for every context name, as the
+                        // GetContextValue stage hooks below do.
+                        return null;
                     }			
                     catch(Exception exx)
                     {
@@ -1971,8 +1971,7 @@ using System.Threading.Tasks;
                 {
                     try
                     {
-                        // Returns null for every context name, unlike GetContextValue, which
-                        // returns true.
+                        // Returns null for every context name, as GetContextValue does.
                         return null;
                     }
 

@@ -330,8 +330,8 @@ namespace Ilbo.Screens.Tests
             object value = 7;
 
             context.SetContextValue(name, value);
-            Assert.Equal(true, context.GetContextValue(name));
-            Assert.Equal(true, context.GetContextValue("never set"));
+            Assert.Null(context.GetContextValue(name));
+            Assert.Null(context.GetContextValue("never set"));
             hooks.SetContextValue_Start(ref name, ref value, ref d);
             hooks.SetContextValue_Start(ref name, ref value, ref h);
             hooks.SetContextValue_End(ref name, ref value, ref d);
