@@ -21,8 +21,7 @@ namespace Ilbo.Screens
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -74,8 +73,7 @@ namespace Ilbo.Screens
 		{
 			try
 			{
-				IGlobalVariable globalVariable = null;
-				return globalVariable;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -213,8 +211,7 @@ namespace Ilbo.Screens
 			try
 			{
 				// No context value is stored, so this returns null, as the GetContextValue_* hooks do.
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -233,8 +230,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -250,8 +246,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -266,8 +261,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_After_AddViewInfo
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -281,8 +275,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_After_AddViewInfo
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -297,8 +290,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_After_InitializeControls
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -312,8 +304,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_After_InitializeControls
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -328,8 +319,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -343,8 +333,7 @@ namespace Ilbo.Screens
 			#region Code for Constructor_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -646,8 +635,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_Start
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -662,8 +650,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_Start
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -678,8 +665,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_End
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -694,8 +680,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_End
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -713,8 +698,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_ErrHdlr
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx2)
 			{
@@ -729,8 +713,7 @@ namespace Ilbo.Screens
 			#region Code for GetControl_ErrHdlr
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception exx2)
 			{
@@ -749,8 +732,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_Start
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -765,8 +747,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_Start
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -781,8 +762,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_End
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -797,8 +777,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_End
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -813,8 +792,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_ErrHdlr
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx2)
 			{
@@ -829,8 +807,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItem_ErrHdlr
 			try
 			{
-				string sReturnValue = "";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx2)
 			{
@@ -848,8 +825,7 @@ namespace Ilbo.Screens
 			{
 				// The default count of 1 matches GetDataItemInstances, which keeps callers looping
 				// over a single instance.
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -864,8 +840,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItemInstances_Start
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -880,8 +855,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItemInstances_End
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -896,8 +870,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItemInstances_End
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -912,8 +885,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItemInstances_ErrHdlr
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx2)
 			{
@@ -928,8 +900,7 @@ namespace Ilbo.Screens
 			#region Code for GetDataItemInstances_ErrHdlr
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exx2)
 			{
@@ -1031,8 +1002,7 @@ namespace Ilbo.Screens
 			#region Code for GetVariable
 			try
 			{
-				IGlobalVariable globalVariable = null;
-				return globalVariable;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1047,8 +1017,7 @@ namespace Ilbo.Screens
 			#region Code for GetVariable
 			try
 			{
-				IGlobalVariable globalVariable = null;
-				return globalVariable;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1391,8 +1360,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1407,8 +1375,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1422,8 +1389,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1438,8 +1404,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1454,8 +1419,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1470,8 +1434,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess1_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1487,8 +1450,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1503,8 +1465,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1520,8 +1481,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_After_ExecuteService
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1536,8 +1496,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_After_ExecuteService
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1553,8 +1512,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1569,8 +1527,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1586,8 +1543,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1602,8 +1558,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess2_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1619,8 +1574,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1635,8 +1589,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1652,8 +1605,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_After_ExecuteService
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1668,8 +1620,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_After_ExecuteService
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1685,8 +1636,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1701,8 +1651,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1718,8 +1667,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1734,8 +1682,7 @@ namespace Ilbo.Screens
 			#region Code for PreProcess3_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1752,8 +1699,7 @@ namespace Ilbo.Screens
 			try
 			{
 				// null is the default result of this hook for every context name.
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1768,8 +1714,7 @@ namespace Ilbo.Screens
 			#region Code for GetContextValue_Start
 			try
 			{
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1784,8 +1729,7 @@ namespace Ilbo.Screens
 			#region Code for GetContextValue_End
 			try
 			{
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1800,8 +1744,7 @@ namespace Ilbo.Screens
 			#region Code for GetContextValue_End
 			try
 			{
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1816,8 +1759,7 @@ namespace Ilbo.Screens
 			#region Code for GetContextValue_ErrHdlr
 			try
 			{
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1832,8 +1774,7 @@ namespace Ilbo.Screens
 			#region Code for GetContextValue_ErrHdlr
 			try
 			{
-				object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -2068,8 +2009,7 @@ namespace Ilbo.Screens
 			#region Code for GetDisplayURL_Start
 			try
 			{
-				string sReturn = "";
-				return sReturn;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -2084,8 +2024,7 @@ namespace Ilbo.Screens
 			#region Code for GetDisplayURL_End
 			try
 			{
-				string sReturn = "";
-				return sReturn;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -2100,8 +2039,7 @@ namespace Ilbo.Screens
 			#region Code for GetDisplayURL_ErrHdlr
 			try
 			{
-				string sReturn = "";
-				return sReturn;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -2121,8 +2059,7 @@ namespace Ilbo.Screens
 			#region Code for ExecuteService_Start
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -2137,8 +2074,7 @@ namespace Ilbo.Screens
 			#region Code for ExecuteService_End
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -2153,8 +2089,7 @@ namespace Ilbo.Screens
 			#region Code for ExecuteService_ErrHdlr
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception exx)
 			{

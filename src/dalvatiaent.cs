@@ -29,9 +29,7 @@ using System.Threading.Tasks;
                 {
                     try 
                     {
-                        IControl cntrl = null; 
-
-                        return cntrl;
+                        return null;
                     }			
                     catch(Exception exx)
                     {
@@ -299,8 +297,7 @@ using System.Threading.Tasks;
                 {
                     try
                     {
-                        string sURL = "";
-                        return sURL;
+                        return "";
                     }
 
                     catch (Exception exx)
@@ -358,16 +355,14 @@ using System.Threading.Tasks;
 
                     // The Constructor stage hooks rethrow without calling FillMessageObject, so
                     // failures at these stages are not written to the session messages.
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }			
-                    return result;
                 }
                 /// <summary>
                 /// Hashtable overload of the Dictionary hook above. Both behave identically, and
@@ -376,16 +371,14 @@ using System.Threading.Tasks;
                 public bool Constructor_Start(ref Hashtable htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }
-                    return result;
                 }
                 /// <summary>
                 /// Called from Constructor just after AddViewInfo is called 
@@ -393,30 +386,26 @@ using System.Threading.Tasks;
                 public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }			
-                    return result;
                 }
                 public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }
-                    return result;
                 }
 
                 /// <summary>
@@ -425,30 +414,26 @@ using System.Threading.Tasks;
                 public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }			
-                    return result;
                 }
                 public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }
-                    return result;
                 }
 
                 /// <summary>
@@ -458,30 +443,26 @@ using System.Threading.Tasks;
                 public bool Constructor_End(ref Dictionary<string, object> htContextItems)
                 {
             
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }			
-                    return result;
                 }
                 public bool Constructor_End(ref Hashtable htContextItems)
                 {
 
-                    bool result;
                     try
                     {
-                        result = true;
+                        return true;
                     }
                     catch (Exception exx)
                     {
                         throw new Exception(exx.Message, exx);
                     }
-                    return result;
                 }
 
                 /// <summary>
@@ -2306,8 +2287,7 @@ using System.Threading.Tasks;
                     try
                     {
                         // An empty URL is returned for every tab name.
-                        string sURL = "";
-                        return sURL;
+                        return "";
                     }
 
                     catch (Exception exx)
@@ -2322,8 +2302,7 @@ using System.Threading.Tasks;
                 {
                     try
                     {
-                        string sURL = "";
-                        return sURL;
+                        return "";
                     }
 
                     catch (Exception exx)
@@ -2338,8 +2317,7 @@ using System.Threading.Tasks;
                 {
                     try
                     {
-                        string sURL = "";
-                        return sURL;
+                        return "";
                     }
 
                     catch (Exception exx)
