@@ -2266,19 +2266,17 @@ namespace Ilbo.Screens
         {
             try
             {
-                System.Web.HttpContext objcont;
                 // HttpContext.Current is null outside a request thread. The session may also lack
                 // the "SessionManager" entry. Either way a later line throws, the empty catch
                 // absorbs it, and no message is recorded.
-                objcont = System.Web.HttpContext.Current;
                 // The session entry is cast to ISessionManager. If the entry holds another type,
                 // the cast throws and is swallowed like any other failure.
-                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)objcont.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage objM_I = ISManager.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 // The message is added with the error number as its code and the method text as
                 // its source. The fourth argument is always empty and the fifth is always "5" for
                 // every error this class reports.
-                objM_I.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch { }
         }
