@@ -8,7 +8,6 @@ using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;  
 using System.Security.Cryptography.X509Certificates;
 using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
 using Plf.Ramco.WebCallout.Interface;
 namespace Ilbo.Screens  
