@@ -25,13 +25,13 @@ namespace Ilbo.Screens
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IControl GetControl(System.String sControlID)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl) { FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl.Message); throw new Exception(e_GetControl.Message, e_GetControl); }
         }
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(System.String sVariable)
         {
-            try { Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable = null; return GetVariable; }
+            try { return null; }
             catch (Exception e_GetVariable) { FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e_GetVariable.Message); throw new Exception(e_GetVariable.Message, e_GetVariable); }
         }
 
@@ -46,7 +46,7 @@ namespace Ilbo.Screens
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem) { FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem.Message); throw new Exception(e_GetDataItem.Message, e_GetDataItem); }
         }
 
@@ -61,7 +61,7 @@ namespace Ilbo.Screens
             // An out parameter must be assigned on every path, so the empty URL is set before the
             // try. An empty URL is returned on success too.
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask) { FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); throw new Exception(e_PerformTask.Message, e_PerformTask); }
         }
 
@@ -76,25 +76,25 @@ namespace Ilbo.Screens
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            try { long GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances) { FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances.Message); throw new Exception(e_GetDataItemInstances.Message, e_GetDataItemInstances); }
         }
 
         public bool PreProcess1()
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1) { FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e_PreProcess1.Message); throw new Exception(e_PreProcess1.Message, e_PreProcess1); }
         }
 
         public bool PreProcess2()
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2) { FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e_PreProcess2.Message); throw new Exception(e_PreProcess2.Message, e_PreProcess2); }
         }
 
         public bool PreProcess3()
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3) { FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e_PreProcess3.Message); throw new Exception(e_PreProcess3.Message, e_PreProcess3); }
         }
 
@@ -104,7 +104,7 @@ namespace Ilbo.Screens
         /// </summary>
         public object GetContextValue(string sContextName)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue) { FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue.Message); throw new Exception(e_GetContextValue.Message, e_GetContextValue); }
         }
 
@@ -128,7 +128,7 @@ namespace Ilbo.Screens
 
         public string GetDisplayURL(string sTabName)
         {
-            try { string GetDisplayURL = ""; return GetDisplayURL; }
+            try { return ""; }
             catch (Exception e_GetDisplayURL) { FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e_GetDisplayURL.Message); throw new Exception(e_GetDisplayURL.Message, e_GetDisplayURL); }
         }
 
@@ -501,37 +501,37 @@ namespace Ilbo.Screens
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<String, Object> htContextItems, ref System.String sControlID)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_Start) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_Start.Message); throw new Exception(e_GetControl_Start.Message, e_GetControl_Start); }
         }
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref System.String sControlID)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_Start) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_Start.Message); throw new Exception(e_GetControl_Start.Message, e_GetControl_Start); }
         }
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<String, Object> htContextItems, ref System.String sControlID)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_End) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_End.Message); throw new Exception(e_GetControl_End.Message, e_GetControl_End); }
         }
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref System.String sControlID)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_End) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_End.Message); throw new Exception(e_GetControl_End.Message, e_GetControl_End); }
         }
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<String, Object> htContextItems, ref System.String sControlID, ref Exception exx)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_ErrHdlr.Message); throw new Exception(e_GetControl_ErrHdlr.Message, e_GetControl_ErrHdlr); }
         }
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref System.String sControlID, ref Exception exx)
         {
-            try { Ramco.VW.RT.Web.Controls.IControl GetControl = null; return GetControl; }
+            try { return null; }
             catch (Exception e_GetControl_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e_GetControl_ErrHdlr.Message); throw new Exception(e_GetControl_ErrHdlr.Message, e_GetControl_ErrHdlr); }
         }
 
@@ -541,37 +541,37 @@ namespace Ilbo.Screens
         /// </summary>
         public string GetDataItem_Start(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Dictionary<String, Object> htContextItems)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_Start) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_Start.Message); throw new Exception(e_GetDataItem_Start.Message, e_GetDataItem_Start); }
         }
 
         public string GetDataItem_Start(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Hashtable htContextItems)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_Start) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_Start.Message); throw new Exception(e_GetDataItem_Start.Message, e_GetDataItem_Start); }
         }
 
         public string GetDataItem_End(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Dictionary<String, Object> htContextItems)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_End) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_End.Message); throw new Exception(e_GetDataItem_End.Message, e_GetDataItem_End); }
         }
 
         public string GetDataItem_End(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Hashtable htContextItems)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_End) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_End.Message); throw new Exception(e_GetDataItem_End.Message, e_GetDataItem_End); }
         }
 
         public string GetDataItem_ErrHdlr(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Dictionary<String, Object> htContextItems, ref Exception exx)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_ErrHdlr.Message); throw new Exception(e_GetDataItem_ErrHdlr.Message, e_GetDataItem_ErrHdlr); }
         }
 
         public string GetDataItem_ErrHdlr(ref System.String sLinkID, ref System.String sDataItemName, ref System.Int64 nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            try { string GetDataItem = ""; return GetDataItem; }
+            try { return ""; }
             catch (Exception e_GetDataItem_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e_GetDataItem_ErrHdlr.Message); throw new Exception(e_GetDataItem_ErrHdlr.Message, e_GetDataItem_ErrHdlr); }
         }
 
@@ -580,37 +580,37 @@ namespace Ilbo.Screens
         /// </summary>
         public System.Int64 GetDataItemInstances_Start(ref System.String sLinkID, ref System.String sDataItemName, ref Dictionary<String, Object> htContextItems)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_Start) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_Start.Message); throw new Exception(e_GetDataItemInstances_Start.Message, e_GetDataItemInstances_Start); }
         }
 
         public System.Int64 GetDataItemInstances_Start(ref System.String sLinkID, ref System.String sDataItemName, ref Hashtable htContextItems)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_Start) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_Start.Message); throw new Exception(e_GetDataItemInstances_Start.Message, e_GetDataItemInstances_Start); }
         }
 
         public System.Int64 GetDataItemInstances_End(ref System.String sLinkID, ref System.String sDataItemName, ref Dictionary<String, Object> htContextItems)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_End) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_End.Message); throw new Exception(e_GetDataItemInstances_End.Message, e_GetDataItemInstances_End); }
         }
 
         public System.Int64 GetDataItemInstances_End(ref System.String sLinkID, ref System.String sDataItemName, ref Hashtable htContextItems)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_End) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_End.Message); throw new Exception(e_GetDataItemInstances_End.Message, e_GetDataItemInstances_End); }
         }
 
         public System.Int64 GetDataItemInstances_ErrHdlr(ref System.String sLinkID, ref System.String sDataItemName, ref Dictionary<String, Object> htContextItems, ref Exception exx)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_ErrHdlr.Message); throw new Exception(e_GetDataItemInstances_ErrHdlr.Message, e_GetDataItemInstances_ErrHdlr); }
         }
 
         public System.Int64 GetDataItemInstances_ErrHdlr(ref System.String sLinkID, ref System.String sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            try { System.Int64 GetDataItemInstances = 1; return GetDataItemInstances; }
+            try { return 1; }
             catch (Exception e_GetDataItemInstances_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e_GetDataItemInstances_ErrHdlr.Message); throw new Exception(e_GetDataItemInstances_ErrHdlr.Message, e_GetDataItemInstances_ErrHdlr); }
         }
 
@@ -659,13 +659,13 @@ namespace Ilbo.Screens
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref System.String sVariable, ref Dictionary<String, Object> htContextItems)
         {
-            try { Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable = null; return GetVariable; }
+            try { return null; }
             catch (Exception e_GetVariable) { FillMessageObject("cdcnvwvatposmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e_GetVariable.Message); throw new Exception(e_GetVariable.Message, e_GetVariable); }
         }
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref System.String sVariable, ref Hashtable htContextItems)
         {
-            try { Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable = null; return GetVariable; }
+            try { return null; }
             catch (Exception e_GetVariable) { FillMessageObject("cdcnvwvatposmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e_GetVariable.Message); throw new Exception(e_GetVariable.Message, e_GetVariable); }
         }
 
@@ -679,7 +679,7 @@ namespace Ilbo.Screens
             // Set before the try because the catch returns false without rethrowing, and the out
             // value must still be assigned on that path.
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -689,7 +689,7 @@ namespace Ilbo.Screens
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -704,7 +704,7 @@ namespace Ilbo.Screens
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<String, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -714,7 +714,7 @@ namespace Ilbo.Screens
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -727,7 +727,7 @@ namespace Ilbo.Screens
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<String, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -737,7 +737,7 @@ namespace Ilbo.Screens
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -751,7 +751,7 @@ namespace Ilbo.Screens
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<String, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -761,7 +761,7 @@ namespace Ilbo.Screens
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -771,7 +771,7 @@ namespace Ilbo.Screens
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<String, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -781,7 +781,7 @@ namespace Ilbo.Screens
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -795,7 +795,7 @@ namespace Ilbo.Screens
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<String, Object> htContextItems, ref Exception ex)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -805,7 +805,7 @@ namespace Ilbo.Screens
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
             sTargetURL = "";
-            try { bool PerformTask = true; return PerformTask; }
+            try { return true; }
             catch (Exception e_PerformTask)
             {
                 FillMessageObject("cdcnvwvatposmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e_PerformTask.Message); return false;
@@ -872,49 +872,49 @@ namespace Ilbo.Screens
         /// </summary>
         public bool PreProcess1_Start(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_Start.Message); throw new Exception(e_PreProcess1_Start.Message, e_PreProcess1_Start); }
         }
 
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_Start.Message); throw new Exception(e_PreProcess1_Start.Message, e_PreProcess1_Start); }
         }
 
         public bool PreProcess1_End(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_End) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_End.Message); throw new Exception(e_PreProcess1_End.Message, e_PreProcess1_End); }
         }
 
         public bool PreProcess1_End(ref Hashtable htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_End) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_End.Message); throw new Exception(e_PreProcess1_End.Message, e_PreProcess1_End); }
         }
 
         public bool PreProcess1_ErrHdlr(ref Dictionary<String, Object> htContextItems, ref Exception ex)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_ErrHdlr.Message); throw new Exception(e_PreProcess1_ErrHdlr.Message, e_PreProcess1_ErrHdlr); }
         }
 
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_ErrHdlr.Message); throw new Exception(e_PreProcess1_ErrHdlr.Message, e_PreProcess1_ErrHdlr); }
         }
 
         public bool PreProcess2_Start(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_Start.Message); throw new Exception(e_PreProcess2_Start.Message, e_PreProcess2_Start); }
         }
 
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_Start.Message); throw new Exception(e_PreProcess2_Start.Message, e_PreProcess2_Start); }
         }
 
@@ -923,49 +923,49 @@ namespace Ilbo.Screens
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_After_ExecuteService) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_After_ExecuteService.Message); throw new Exception(e_PreProcess1_After_ExecuteService.Message, e_PreProcess1_After_ExecuteService); }
         }
 
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_After_ExecuteService) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_After_ExecuteService.Message); throw new Exception(e_PreProcess1_After_ExecuteService.Message, e_PreProcess1_After_ExecuteService); }
         }
 
         public bool PreProcess2_End(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_End) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_End.Message); throw new Exception(e_PreProcess2_End.Message, e_PreProcess2_End); }
         }
 
         public bool PreProcess2_End(ref Hashtable htContextItems)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_End) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_End.Message); throw new Exception(e_PreProcess2_End.Message, e_PreProcess2_End); }
         }
 
         public bool PreProcess2_ErrHdlr(ref Dictionary<String, Object> htContextItems, ref Exception ex)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_ErrHdlr.Message); throw new Exception(e_PreProcess2_ErrHdlr.Message, e_PreProcess2_ErrHdlr); }
         }
 
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            try { bool PreProcess2 = true; return PreProcess2; }
+            try { return true; }
             catch (Exception e_PreProcess2_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess2()", "ILBO0012", e_PreProcess2_ErrHdlr.Message); throw new Exception(e_PreProcess2_ErrHdlr.Message, e_PreProcess2_ErrHdlr); }
         }
 
         public bool PreProcess3_Start(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_Start.Message); throw new Exception(e_PreProcess3_Start.Message, e_PreProcess3_Start); }
         }
 
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_Start) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_Start.Message); throw new Exception(e_PreProcess3_Start.Message, e_PreProcess3_Start); }
         }
 
@@ -974,37 +974,37 @@ namespace Ilbo.Screens
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_After_ExecuteService) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_After_ExecuteService.Message); throw new Exception(e_PreProcess1_After_ExecuteService.Message, e_PreProcess1_After_ExecuteService); }
         }
 
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
-            try { bool PreProcess1 = true; return PreProcess1; }
+            try { return true; }
             catch (Exception e_PreProcess1_After_ExecuteService) { FillMessageObject("cdcnvwvatposmain : PreProcess1()", "ILBO0011", e_PreProcess1_After_ExecuteService.Message); throw new Exception(e_PreProcess1_After_ExecuteService.Message, e_PreProcess1_After_ExecuteService); }
         }
 
         public bool PreProcess3_End(ref Dictionary<String, Object> htContextItems)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_End) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_End.Message); throw new Exception(e_PreProcess3_End.Message, e_PreProcess3_End); }
         }
 
         public bool PreProcess3_End(ref Hashtable htContextItems)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_End) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_End.Message); throw new Exception(e_PreProcess3_End.Message, e_PreProcess3_End); }
         }
 
         public bool PreProcess3_ErrHdlr(ref Dictionary<String, Object> htContextItems, ref Exception ex)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_ErrHdlr.Message); throw new Exception(e_PreProcess3_ErrHdlr.Message, e_PreProcess3_ErrHdlr); }
         }
 
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            try { bool PreProcess3 = true; return PreProcess3; }
+            try { return true; }
             catch (Exception e_PreProcess3_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : PreProcess3()", "ILBO0013", e_PreProcess3_ErrHdlr.Message); throw new Exception(e_PreProcess3_ErrHdlr.Message, e_PreProcess3_ErrHdlr); }
         }
 
@@ -1013,37 +1013,37 @@ namespace Ilbo.Screens
         /// </summary>
         public object GetContextValue_Start(ref System.String sContextName, ref Dictionary<String, Object> htContextItems)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_Start) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_Start.Message); throw new Exception(e_GetContextValue_Start.Message, e_GetContextValue_Start); }
         }
 
         public object GetContextValue_Start(ref System.String sContextName, ref Hashtable htContextItems)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_Start) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_Start.Message); throw new Exception(e_GetContextValue_Start.Message, e_GetContextValue_Start); }
         }
 
         public object GetContextValue_End(ref System.String sContextName, ref Dictionary<String, Object> htContextItems)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_End) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_End.Message); throw new Exception(e_GetContextValue_End.Message, e_GetContextValue_End); }
         }
 
         public object GetContextValue_End(ref System.String sContextName, ref Hashtable htContextItems)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_End) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_End.Message); throw new Exception(e_GetContextValue_End.Message, e_GetContextValue_End); }
         }
 
         public object GetContextValue_ErrHdlr(ref System.String sContextName, ref Dictionary<String, Object> htContextItems, ref Exception ex)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_ErrHdlr.Message); throw new Exception(e_GetContextValue_ErrHdlr.Message, e_GetContextValue_ErrHdlr); }
         }
 
         public object GetContextValue_ErrHdlr(ref System.String sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            try { object GetContextValue = null; return GetContextValue; }
+            try { return null; }
             catch (Exception e_GetContextValue_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e_GetContextValue_ErrHdlr.Message); throw new Exception(e_GetContextValue_ErrHdlr.Message, e_GetContextValue_ErrHdlr); }
         }
 
@@ -1153,19 +1153,19 @@ namespace Ilbo.Screens
         /// </summary>
         public string GetDisplayURL_Start(ref System.String sTabName)
         {
-            try { string GetDisplayURL = ""; return GetDisplayURL; }
+            try { return ""; }
             catch (Exception e_GetDisplayURL_Start) { FillMessageObject("cdcnvwvatposmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e_GetDisplayURL_Start.Message); throw new Exception(e_GetDisplayURL_Start.Message, e_GetDisplayURL_Start); }
         }
 
         public string GetDisplayURL_End(ref System.String sTabName)
         {
-            try { string GetDisplayURL = ""; return GetDisplayURL; }
+            try { return ""; }
             catch (Exception e_GetDisplayURL_End) { FillMessageObject("cdcnvwvatposmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e_GetDisplayURL_End.Message); throw new Exception(e_GetDisplayURL_End.Message, e_GetDisplayURL_End); }
         }
 
         public string GetDisplayURL_ErrHdlr(ref System.String sTabName, ref Exception ex)
         {
-            try { string GetDisplayURL = ""; return GetDisplayURL; }
+            try { return ""; }
             catch (Exception e_GetDisplayURL_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e_GetDisplayURL_ErrHdlr.Message); throw new Exception(e_GetDisplayURL_ErrHdlr.Message, e_GetDisplayURL_ErrHdlr); }
         }
 
@@ -1175,19 +1175,19 @@ namespace Ilbo.Screens
         /// </summary>
         public bool ExecuteService_Start(ref System.String sServiceName)
         {
-            try { bool ExecuteService = true; return ExecuteService; }
+            try { return true; }
             catch (Exception e_ExecuteService_Start) { FillMessageObject("cdcnvwvatposmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e_ExecuteService_Start.Message); throw new Exception(e_ExecuteService_Start.Message, e_ExecuteService_Start); }
         }
 
         public bool ExecuteService_End(ref System.String sServiceName)
         {
-            try { bool ExecuteService = true; return ExecuteService; }
+            try { return true; }
             catch (Exception e_ExecuteService_End) { FillMessageObject("cdcnvwvatposmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e_ExecuteService_End.Message); throw new Exception(e_ExecuteService_End.Message, e_ExecuteService_End); }
         }
 
         public bool ExecuteService_ErrHdlr(ref System.String sServiceName, ref Exception ex)
         {
-            try { bool ExecuteService = true; return ExecuteService; }
+            try { return true; }
             catch (Exception e_ExecuteService_ErrHdlr) { FillMessageObject("cdcnvwvatposmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e_ExecuteService_ErrHdlr.Message); throw new Exception(e_ExecuteService_ErrHdlr.Message, e_ExecuteService_ErrHdlr); }
         }
 
